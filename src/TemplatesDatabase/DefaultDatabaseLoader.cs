@@ -1,0 +1,10 @@
+using Engine;
+using Engine.Serialization;
+
+namespace TemplatesDatabase
+{
+    public partial class DefaultDatabaseLoader : IDatabaseLoaderPlugin
+    {
+
+    }
+}
