@@ -12,6 +12,12 @@ namespace GameEntitySystem
         /// </summary>
         public EntityAddRemoveEventArgs(Entity entity)
         {
+            Entity = entity;
         }
+
+        /// <summary>
+        /// The entity that was added to or removed from the world.
+        /// </summary>
+        public Entity Entity { get; }
     }
 }

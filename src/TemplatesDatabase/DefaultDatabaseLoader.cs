@@ -1,10 +1,22 @@
-using Engine;
-using Engine.Serialization;
+using System.Xml.Linq;
 
 namespace TemplatesDatabase
 {
     public partial class DefaultDatabaseLoader : IDatabaseLoaderPlugin
     {
+        public bool IsSupported(XElement node)
+        {
+            return node.Name == "Database";
+        }
 
+        public Database LoadDatabase(XElement node)
+        {
+            Database database = new Database();
+            foreach (XElement template in node.Elements())
+            {
+                database.Add((string)template.Attribute("Name"), template);
+            }
+            return database;
+        }
     }
 }

@@ -1,0 +1,9 @@
+namespace GameEntitySystem
+{
+    /// <summary>
+    /// An entity of the world.
+    /// </summary>
+    public class Entity
+    {
+    }
+}
