@@ -16,7 +16,7 @@ namespace GameEntitySystem
         }
 
         /// <summary>
-        /// The entity that was added to or removed from the world.
+        /// The added or removed entity.
         /// </summary>
         public Entity Entity { get; }
     }

@@ -4,14 +4,11 @@ namespace TemplatesDatabase
 {
     public partial class DefaultDatabaseLoader : IDatabaseLoaderPlugin
     {
-        public bool IsSupported(XElement node)
-        {
-            return node.Name == "Database";
-        }
+        public bool IsSupported(XElement node) => node.Name == "Database";
 
         public Database LoadDatabase(XElement node)
         {
-            Database database = new Database();
+            Database database = new();
             foreach (XElement template in node.Elements())
             {
                 database.Add((string)template.Attribute("Name"), template);
